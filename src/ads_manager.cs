@@ -11,10 +11,13 @@ public class ads_manager : MonoBehaviour
     public static ads_manager Instance { get; set; }
 
 
+    void Awake()
+    {
+        Instance = this;
+    }
+
     void Start()
     {
-        // show_ads reads Instance in its Start, so this must run before any show_ads starts.
-        Instance = this;
         DontDestroyOnLoad(gameObject);
         Admob.Instance().initAdmob(banner, inter);
         Admob.Instance().loadInterstitial();

@@ -22,14 +22,14 @@ public class GameObject : Object
 
     public T AddComponent<T>() where T : MonoBehaviour, new()
     {
-        T added = new T { gameObject = this };
-        component = added;
-        return added;
+        component = new T { gameObject = this };
+        SendMessage("Awake");
+        return (T)component;
     }
 
     public void SendMessage(string methodName)
     {
-        component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(component, null);
+        component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(component, null);
     }
 }
 

@@ -37,7 +37,6 @@ public class Admob
         Debug.Log($"initAdmob({bannerId}, {interstitialId})");
     }
 
-    // No ad fills an empty id.
     public void loadInterstitial()
     {
         interstitialReady = !string.IsNullOrEmpty(interstitialId);
@@ -57,11 +56,11 @@ public class Admob
 
     public void showBannerRelative(AdSize size, AdPosition position, int marginY, string name)
     {
-        Debug.Log($"showBannerRelative({size.name}, {position}, {name})");
+        Debug.Log($"showBannerRelative({size.name}, {position})");
     }
 
     public void showNativeBannerRelative(AdSize size, AdPosition position, int marginY, string nativeId, string name)
     {
-        Debug.Log($"showNativeBannerRelative({size.name}, {position}, {nativeId}, {name})");
+        Debug.Log($"showNativeBannerRelative({size.name}, {position}, {nativeId})");
     }
 }

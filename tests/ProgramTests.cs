@@ -1,4 +1,5 @@
 using System.IO;
+using UnityEngine;
 using Xunit;
 
 // One class: the tests share the console.
@@ -15,10 +16,13 @@ public class ProgramTests
     [Fact]
     public void SceneLoadsShowAds()
     {
+        ads_manager.Instance = null;
+        new GameObject().AddComponent<ads_manager>();
+        new GameObject().AddComponent<show_ads>().gameObject.SendMessage("Start");
         int count = counterg.count;
         Assert.Equal("initAdmob(b, i)\nloadInterstitial(i)\nshowInterstitial(i)\nloadInterstitial(i)\n"
-            + "showBannerRelative(SmartBanner, BOTTOM_CENTER, defaultBanner)\n " + (count + 1) + "\n"
-            + "showNativeBannerRelative(360x100, TOP_CENTER, n, defaultNativeBanner)\n",
+            + "showBannerRelative(SmartBanner, BOTTOM_CENTER)\n " + (count + 1) + "\n"
+            + "showNativeBannerRelative(360x100, TOP_CENTER, n)\n",
             Run("b", "i", "n", "scene", "show_nat"));
     }
 
